@@ -1,0 +1,9 @@
+using System;
+
+namespace TelbeRix.API.Data.Enum;
+
+[Flags]
+public enum GroupUserInfo
+{
+    None = 0
+}

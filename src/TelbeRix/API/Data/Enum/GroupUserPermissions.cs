@@ -1,0 +1,9 @@
+using System;
+
+namespace TelbeRix.API.Data.Enum;
+
+[Flags]
+public enum GroupUserPermissions
+{
+    NoneSet = 0
+}

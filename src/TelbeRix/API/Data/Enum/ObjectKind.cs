@@ -1,0 +1,5 @@
+namespace TelbeRix.API.Data.Enum;
+
+public enum ObjectKind
+{
+}

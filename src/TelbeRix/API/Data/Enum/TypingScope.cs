@@ -1,0 +1,6 @@
+namespace TelbeRix.API.Data.Enum;
+
+public enum TypingScope
+{
+    Unknown = 0
+}

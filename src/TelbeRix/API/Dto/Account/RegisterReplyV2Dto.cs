@@ -1,0 +1,11 @@
+using MessagePack;
+
+namespace TelbeRix.API.Dto.Account;
+
+[MessagePackObject(keyAsPropertyName: true)]
+public class RegisterReplyV2Dto
+{
+    public bool Success { get; set; }
+    public string? ErrorMessage { get; set; }
+    public string? UID { get; set; }
+}

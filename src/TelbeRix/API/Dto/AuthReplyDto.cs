@@ -1,0 +1,10 @@
+using MessagePack;
+
+namespace TelbeRix.API.Dto;
+
+[MessagePackObject(keyAsPropertyName: true)]
+public class AuthReplyDto
+{
+    public string? Token { get; set; }
+    public string? WellKnown { get; set; }
+}

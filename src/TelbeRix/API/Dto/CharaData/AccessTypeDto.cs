@@ -1,0 +1,6 @@
+namespace TelbeRix.API.Dto.CharaData;
+
+public enum AccessTypeDto
+{
+    Individuals
+}

@@ -1,0 +1,20 @@
+using MessagePack;
+
+namespace TelbeRix.API.Dto.Establishment;
+
+[MessagePackObject(keyAsPropertyName: true)]
+public class EstablishmentLocationDto
+{
+    public int LocationType { get; set; }
+    public uint TerritoryId { get; set; }
+    public ulong? ServerId { get; set; }
+    public uint? WardId { get; set; }
+    public uint? PlotId { get; set; }
+    public uint? DivisionId { get; set; }
+    public bool? IsApartment { get; set; }
+    public uint? RoomId { get; set; }
+    public float? X { get; set; }
+    public float? Y { get; set; }
+    public float? Z { get; set; }
+    public float? Radius { get; set; }
+}

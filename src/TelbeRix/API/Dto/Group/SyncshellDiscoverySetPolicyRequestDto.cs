@@ -1,0 +1,16 @@
+using MessagePack;
+using TelbeRix.API.Data.Enum;
+
+namespace TelbeRix.API.Dto.Group;
+
+[MessagePackObject(keyAsPropertyName: true)]
+public class SyncshellDiscoverySetPolicyRequestDto
+{
+    public string? GID { get; set; }
+    public AutoDetectMode Mode { get; set; }
+    public int? DisplayDurationHours { get; set; }
+    public int[]? ActiveWeekdays { get; set; }
+    public string? TimeStartLocal { get; set; }
+    public string? TimeEndLocal { get; set; }
+    public string? TimeZone { get; set; }
+}

@@ -1,0 +1,15 @@
+using MessagePack;
+
+namespace TelbeRix.API.Dto.Group;
+
+[MessagePackObject(keyAsPropertyName: true)]
+public class SyncshellDiscoveryVisibilityRequestDto
+{
+    public string? GID { get; set; }
+    public bool AutoDetectVisible { get; set; }
+    public int? DisplayDurationHours { get; set; }
+    public int[]? ActiveWeekdays { get; set; }
+    public string? TimeStartLocal { get; set; }
+    public string? TimeEndLocal { get; set; }
+    public string? TimeZone { get; set; }
+}

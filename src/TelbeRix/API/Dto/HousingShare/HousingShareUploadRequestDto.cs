@@ -1,0 +1,20 @@
+using MessagePack;
+using System;
+using System.Collections.Generic;
+using TelbeRix.API.Dto.CharaData;
+
+namespace TelbeRix.API.Dto.HousingShare;
+
+[MessagePackObject]
+public class HousingShareUploadRequestDto
+{
+    [Key(0)] public Guid ShareId { get; set; }
+    [Key(1)] public LocationInfo Location { get; set; }
+    [Key(2)] public string? Description { get; set; }
+    [Key(3)] public byte[]? CipherData { get; set; }
+    [Key(4)] public byte[]? Nonce { get; set; }
+    [Key(5)] public byte[]? Salt { get; set; }
+    [Key(6)] public byte[]? Tag { get; set; }
+    [Key(7)] public List<string>? AllowedIndividuals { get; set; }
+    [Key(8)] public List<string>? AllowedSyncshells { get; set; }
+}
