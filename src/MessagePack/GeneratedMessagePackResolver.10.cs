@@ -1,6 +1,6 @@
 namespace MessagePack;
 
-internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
 {
   internal partial class TelbeRix
   {
@@ -690,6 +690,64 @@ internal partial class GeneratedMessagePackResolver : global::MessagePack.IForma
               .GetFormatterWithVerify<global::System.Collections.Generic.List<string>>(formatterResolver).Serialize(ref writer, value.AllowedIndividuals, options);
               global::MessagePack.FormatterResolverExtensions
               .GetFormatterWithVerify<global::System.Collections.Generic.List<string>>(formatterResolver).Serialize(ref writer, value.AllowedSyncshells, options);
+            }
+
+            public global::TelbeRix.API.Dto.HousingShare.HousingShareUploadRequestDto Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+            {
+              if (reader.TryReadNil())
+              {
+                return null;
+              }
+
+              options.Security.DepthStep(ref reader);
+              global::MessagePack.IFormatterResolver formatterResolver = options.Resolver;
+              int length = reader.ReadArrayHeader();
+              var result = new global::TelbeRix.API.Dto.HousingShare.HousingShareUploadRequestDto();
+
+              for (int i = 0; i < length; i++)
+              {
+                switch (i)
+                {
+                  case 0:
+                    result.ShareId = global::MessagePack.FormatterResolverExtensions
+                    .GetFormatterWithVerify<global::System.Guid>(formatterResolver).Deserialize(ref reader, options);
+                  continue;
+  case 1:
+                    result.Location = global::MessagePack.FormatterResolverExtensions
+                    .GetFormatterWithVerify<global::TelbeRix.API.Dto.CharaData.LocationInfo>(formatterResolver).Deserialize(ref reader, options);
+                  continue;
+  case 2:
+                    result.Description = global::MessagePack.FormatterResolverExtensions
+                    .GetFormatterWithVerify<string>(formatterResolver).Deserialize(ref reader, options);
+                  continue;
+  case 3:
+                    result.CipherData = global::MessagePack.Internal.CodeGenHelpers.GetArrayFromNullableSequence(reader.ReadBytes());
+                  continue;
+  case 4:
+                    result.Nonce = global::MessagePack.Internal.CodeGenHelpers.GetArrayFromNullableSequence(reader.ReadBytes());
+                  continue;
+  case 5:
+                    result.Salt = global::MessagePack.Internal.CodeGenHelpers.GetArrayFromNullableSequence(reader.ReadBytes());
+                  continue;
+  case 6:
+                    result.Tag = global::MessagePack.Internal.CodeGenHelpers.GetArrayFromNullableSequence(reader.ReadBytes());
+                  continue;
+  case 7:
+                    result.AllowedIndividuals = global::MessagePack.FormatterResolverExtensions
+                    .GetFormatterWithVerify<global::System.Collections.Generic.List<string>>(formatterResolver).Deserialize(ref reader, options);
+                  continue;
+  case 8:
+                    result.AllowedSyncshells = global::MessagePack.FormatterResolverExtensions
+                    .GetFormatterWithVerify<global::System.Collections.Generic.List<string>>(formatterResolver).Deserialize(ref reader, options);
+                  continue;
+                  default:
+                    reader.Skip();
+                    break;
+                }
+              }
+
+              reader.Depth--;
+              return result;
             }
           }
         }

@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace MessagePack
 {
-  internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+  public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
   {
     internal partial class TelbeRix
     {
@@ -20,6 +20,37 @@ namespace MessagePack
 
             internal sealed partial class RgpdDataExportDtoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::TelbeRix.API.Dto.Rgpd.RgpdDataExportDto>
             {
+
+              public void Serialize(ref MessagePackWriter writer, global::TelbeRix.API.Dto.Rgpd.RgpdDataExportDto value, global::MessagePack.MessagePackSerializerOptions options)
+              {
+                if (value == null)
+                {
+                  writer.WriteNil();
+                  return;
+                }
+
+                var formatterResolver = options.Resolver;
+                // Eighteen elements, at the positions the Deserialize switch reads.
+                writer.WriteArrayHeader(18);
+                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.UID, options);
+                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Alias, options);
+                formatterResolver.GetFormatterWithVerify<global::System.DateTime>().Serialize(ref writer, value.LastLoggedIn, options);
+                formatterResolver.GetFormatterWithVerify<global::System.DateTime>().Serialize(ref writer, value.ExportDate, options);
+                writer.Write(value.PairCount);
+                formatterResolver.GetFormatterWithVerify<global::System.Collections.Generic.List<string>>().Serialize(ref writer, value.PairedUIDs, options);
+                writer.Write(value.GroupCount);
+                formatterResolver.GetFormatterWithVerify<global::System.Collections.Generic.List<string>>().Serialize(ref writer, value.GroupGIDs, options);
+                writer.Write(value.HasProfile);
+                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.ProfileDescription, options);
+                writer.Write(value.RpProfileCount);
+                formatterResolver.GetFormatterWithVerify<global::System.Collections.Generic.List<global::TelbeRix.API.Dto.Rgpd.RgpdRpProfileSummaryDto>>().Serialize(ref writer, value.RpProfiles, options);
+                writer.Write(value.CharaDataCount);
+                writer.Write(value.McdfShareCount);
+                writer.Write(value.HousingShareCount);
+                writer.Write(value.UploadedFileCount);
+                writer.Write(value.HasLodestoneAuth);
+                writer.Write(value.SecondaryAccountCount);
+              }
 
               /// <summary>
               /// Reads the export as a MessagePack array whose element positions are fixed. Element

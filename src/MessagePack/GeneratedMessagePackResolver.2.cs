@@ -15,7 +15,7 @@ namespace MessagePack
     using global::System;
     using global::MessagePack.Formatters;
 
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         internal partial class TelbeRix
         {

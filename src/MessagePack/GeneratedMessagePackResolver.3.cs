@@ -11,7 +11,7 @@ using MessagePack.Formatters;
 
 namespace MessagePack
 {
-    internal partial class GeneratedMessagePackResolver : IFormatterResolver
+    public partial class GeneratedMessagePackResolver : IFormatterResolver
     {
         internal partial class TelbeRix{
 

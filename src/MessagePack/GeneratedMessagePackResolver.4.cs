@@ -10,7 +10,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace MessagePack
 {
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         internal partial class TelbeRix
         {

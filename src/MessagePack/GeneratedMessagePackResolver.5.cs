@@ -16,7 +16,7 @@ using TelbeRix.API.Dto.Establishment;
 #region MessagePack
 namespace MessagePack
 {
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         internal partial class TelbeRix
         {
@@ -565,6 +565,432 @@ namespace MessagePack
 
                             private static global::System.ReadOnlySpan<byte> GetSpan_Events() => new byte[7] { 166, 69, 118, 101, 110, 116, 115 };
 
+                            public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::TelbeRix.API.Dto.Establishment.EstablishmentDto value, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                if (value == null)
+                                {
+                                    writer.WriteNil();
+                                    return;
+                                }
+
+                                var formatterResolver = options.Resolver;
+                                writer.WriteMapHeader(23);
+                                writer.WriteRaw(GetSpan_Id());
+                                formatterResolver.GetFormatterWithVerify<global::System.Guid>().Serialize(ref writer, value.Id, options);
+                                writer.WriteRaw(GetSpan_OwnerUID());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.OwnerUID, options);
+                                writer.WriteRaw(GetSpan_OwnerAlias());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.OwnerAlias, options);
+                                writer.WriteRaw(GetSpan_Name());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Name, options);
+                                writer.WriteRaw(GetSpan_Description());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Description, options);
+                                writer.WriteRaw(GetSpan_Category());
+                                writer.Write(value.Category);
+                                writer.WriteRaw(GetSpan_Languages());
+                                formatterResolver.GetFormatterWithVerify<string[]>().Serialize(ref writer, value.Languages, options);
+                                writer.WriteRaw(GetSpan_Tags());
+                                formatterResolver.GetFormatterWithVerify<string[]>().Serialize(ref writer, value.Tags, options);
+                                writer.WriteRaw(GetSpan_FactionTag());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.FactionTag, options);
+                                writer.WriteRaw(GetSpan_Schedule());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Schedule, options);
+                                writer.WriteRaw(GetSpan_IsPublic());
+                                writer.Write(value.IsPublic);
+                                writer.WriteRaw(GetSpan_CreatedUtc());
+                                formatterResolver.GetFormatterWithVerify<global::System.DateTime>().Serialize(ref writer, value.CreatedUtc, options);
+                                writer.WriteRaw(GetSpan_UpdatedUtc());
+                                formatterResolver.GetFormatterWithVerify<global::System.Nullable<global::System.DateTime>>().Serialize(ref writer, value.UpdatedUtc, options);
+                                writer.WriteRaw(GetSpan_LogoImageBase64());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.LogoImageBase64, options);
+                                writer.WriteRaw(GetSpan_BannerImageBase64());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.BannerImageBase64, options);
+                                writer.WriteRaw(GetSpan_ManagerRpProfileId());
+                                formatterResolver.GetFormatterWithVerify<global::System.Nullable<int>>().Serialize(ref writer, value.ManagerRpProfileId, options);
+                                writer.WriteRaw(GetSpan_ManagerCharacterName());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.ManagerCharacterName, options);
+                                writer.WriteRaw(GetSpan_ManagerRpFirstName());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.ManagerRpFirstName, options);
+                                writer.WriteRaw(GetSpan_ManagerRpLastName());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.ManagerRpLastName, options);
+                                writer.WriteRaw(GetSpan_ManagerRpProfilePictureBase64());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.ManagerRpProfilePictureBase64, options);
+                                writer.WriteRaw(GetSpan_ShowManagerOnProfile());
+                                writer.Write(value.ShowManagerOnProfile);
+                                writer.WriteRaw(GetSpan_Location());
+                                formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Dto.Establishment.EstablishmentLocationDto>().Serialize(ref writer, value.Location, options);
+                                writer.WriteRaw(GetSpan_Events());
+                                formatterResolver.GetFormatterWithVerify<global::System.Collections.Generic.List<global::TelbeRix.API.Dto.Establishment.EstablishmentEventDto>>().Serialize(ref writer, value.Events, options);
+                            }
+
+                            public global::TelbeRix.API.Dto.Establishment.EstablishmentDto Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                if (reader.TryReadNil())
+                                {
+                                    return null;
+                                }
+
+                                options.Security.DepthStep(ref reader);
+                                var formatterResolver = options.Resolver;
+                                var length = reader.ReadMapHeader();
+                                var __Id__ = default(global::System.Guid);
+                                var __OwnerUID__ = default(string);
+                                var __OwnerAlias__ = default(string);
+                                var __Name__ = default(string);
+                                var __Description__ = default(string);
+                                var __Category__ = default(int);
+                                var __Languages__ = default(string[]);
+                                var __Tags__ = default(string[]);
+                                var __FactionTag__ = default(string);
+                                var __Schedule__ = default(string);
+                                var __IsPublic__ = default(bool);
+                                var __CreatedUtc__ = default(global::System.DateTime);
+                                var __UpdatedUtc__ = default(global::System.Nullable<global::System.DateTime>);
+                                var __LogoImageBase64__ = default(string);
+                                var __BannerImageBase64__ = default(string);
+                                var __ManagerRpProfileId__ = default(global::System.Nullable<int>);
+                                var __ManagerCharacterName__ = default(string);
+                                var __ManagerRpFirstName__ = default(string);
+                                var __ManagerRpLastName__ = default(string);
+                                var __ManagerRpProfilePictureBase64__ = default(string);
+                                var __ShowManagerOnProfile__ = default(bool);
+                                var __Location__ = default(global::TelbeRix.API.Dto.Establishment.EstablishmentLocationDto);
+                                var __Events__ = default(global::System.Collections.Generic.List<global::TelbeRix.API.Dto.Establishment.EstablishmentEventDto>);
+                                for (int i = 0; i < length; i++)
+                                {
+                                    var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
+                                    switch (stringKey.Length)
+                                    {
+                                        case 2:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Id().Slice(1)))
+                                            {
+                                                __Id__ = formatterResolver.GetFormatterWithVerify<global::System.Guid>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            break;
+                                        case 4:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Name().Slice(1)))
+                                            {
+                                                __Name__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Tags().Slice(1)))
+                                            {
+                                                __Tags__ = formatterResolver.GetFormatterWithVerify<string[]>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            break;
+                                        case 6:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Events().Slice(1)))
+                                            {
+                                                __Events__ = formatterResolver.GetFormatterWithVerify<global::System.Collections.Generic.List<global::TelbeRix.API.Dto.Establishment.EstablishmentEventDto>>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            break;
+                                        case 8:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_OwnerUID().Slice(1)))
+                                            {
+                                                __OwnerUID__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Category().Slice(1)))
+                                            {
+                                                __Category__ = reader.ReadInt32();
+                                                continue;
+                                            }
+
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Schedule().Slice(1)))
+                                            {
+                                                __Schedule__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_IsPublic().Slice(1)))
+                                            {
+                                                __IsPublic__ = reader.ReadBoolean();
+                                                continue;
+                                            }
+
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Location().Slice(1)))
+                                            {
+                                                __Location__ = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Dto.Establishment.EstablishmentLocationDto>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            break;
+                                        case 9:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Languages().Slice(1)))
+                                            {
+                                                __Languages__ = formatterResolver.GetFormatterWithVerify<string[]>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            break;
+                                        case 10:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_OwnerAlias().Slice(1)))
+                                            {
+                                                __OwnerAlias__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_FactionTag().Slice(1)))
+                                            {
+                                                __FactionTag__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_CreatedUtc().Slice(1)))
+                                            {
+                                                __CreatedUtc__ = formatterResolver.GetFormatterWithVerify<global::System.DateTime>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_UpdatedUtc().Slice(1)))
+                                            {
+                                                __UpdatedUtc__ = formatterResolver.GetFormatterWithVerify<global::System.Nullable<global::System.DateTime>>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            break;
+                                        case 11:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Description().Slice(1)))
+                                            {
+                                                __Description__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            break;
+                                        case 15:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_LogoImageBase64().Slice(1)))
+                                            {
+                                                __LogoImageBase64__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            break;
+                                        case 17:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_BannerImageBase64().Slice(1)))
+                                            {
+                                                __BannerImageBase64__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_ManagerRpLastName().Slice(1)))
+                                            {
+                                                __ManagerRpLastName__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            break;
+                                        case 18:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_ManagerRpProfileId().Slice(1)))
+                                            {
+                                                __ManagerRpProfileId__ = formatterResolver.GetFormatterWithVerify<global::System.Nullable<int>>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_ManagerRpFirstName().Slice(1)))
+                                            {
+                                                __ManagerRpFirstName__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            break;
+                                        case 20:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_ManagerCharacterName().Slice(1)))
+                                            {
+                                                __ManagerCharacterName__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_ShowManagerOnProfile().Slice(1)))
+                                            {
+                                                __ShowManagerOnProfile__ = reader.ReadBoolean();
+                                                continue;
+                                            }
+
+                                            break;
+                                        case 29:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_ManagerRpProfilePictureBase64().Slice(1)))
+                                            {
+                                                __ManagerRpProfilePictureBase64__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            break;
+                                    }
+
+                                    reader.Skip();
+                                }
+
+                                var ____result = new global::TelbeRix.API.Dto.Establishment.EstablishmentDto();
+                                ____result.Id = __Id__;
+                                ____result.OwnerUID = __OwnerUID__;
+                                ____result.OwnerAlias = __OwnerAlias__;
+                                ____result.Name = __Name__;
+                                ____result.Description = __Description__;
+                                ____result.Category = __Category__;
+                                ____result.Languages = __Languages__;
+                                ____result.Tags = __Tags__;
+                                ____result.FactionTag = __FactionTag__;
+                                ____result.Schedule = __Schedule__;
+                                ____result.IsPublic = __IsPublic__;
+                                ____result.CreatedUtc = __CreatedUtc__;
+                                ____result.UpdatedUtc = __UpdatedUtc__;
+                                ____result.LogoImageBase64 = __LogoImageBase64__;
+                                ____result.BannerImageBase64 = __BannerImageBase64__;
+                                ____result.ManagerRpProfileId = __ManagerRpProfileId__;
+                                ____result.ManagerCharacterName = __ManagerCharacterName__;
+                                ____result.ManagerRpFirstName = __ManagerRpFirstName__;
+                                ____result.ManagerRpLastName = __ManagerRpLastName__;
+                                ____result.ManagerRpProfilePictureBase64 = __ManagerRpProfilePictureBase64__;
+                                ____result.ShowManagerOnProfile = __ShowManagerOnProfile__;
+                                ____result.Location = __Location__;
+                                ____result.Events = __Events__;
+                                reader.Depth--;
+                                return ____result;
+                            }
+                        }
+
+                        internal sealed class EstablishmentEventDtoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::TelbeRix.API.Dto.Establishment.EstablishmentEventDto>
+                        {
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Id() => new byte[3] { 162, 73, 100 };
+
+                            private static global::System.ReadOnlySpan<byte> GetSpan_EstablishmentId() => new byte[16] { 175, 69, 115, 116, 97, 98, 108, 105, 115, 104, 109, 101, 110, 116, 73, 100 };
+
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Title() => new byte[6] { 165, 84, 105, 116, 108, 101 };
+
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Description() => new byte[12] { 171, 68, 101, 115, 99, 114, 105, 112, 116, 105, 111, 110 };
+
+                            private static global::System.ReadOnlySpan<byte> GetSpan_StartsAtUtc() => new byte[12] { 171, 83, 116, 97, 114, 116, 115, 65, 116, 85, 116, 99 };
+
+                            private static global::System.ReadOnlySpan<byte> GetSpan_EndsAtUtc() => new byte[10] { 169, 69, 110, 100, 115, 65, 116, 85, 116, 99 };
+
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Recurrence() => new byte[11] { 170, 82, 101, 99, 117, 114, 114, 101, 110, 99, 101 };
+
+                            public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::TelbeRix.API.Dto.Establishment.EstablishmentEventDto value, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                if (value == null)
+                                {
+                                    writer.WriteNil();
+                                    return;
+                                }
+
+                                var formatterResolver = options.Resolver;
+                                writer.WriteMapHeader(7);
+                                writer.WriteRaw(GetSpan_Id());
+                                formatterResolver.GetFormatterWithVerify<global::System.Guid>().Serialize(ref writer, value.Id, options);
+                                writer.WriteRaw(GetSpan_EstablishmentId());
+                                formatterResolver.GetFormatterWithVerify<global::System.Guid>().Serialize(ref writer, value.EstablishmentId, options);
+                                writer.WriteRaw(GetSpan_Title());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Title, options);
+                                writer.WriteRaw(GetSpan_Description());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Description, options);
+                                writer.WriteRaw(GetSpan_StartsAtUtc());
+                                formatterResolver.GetFormatterWithVerify<global::System.DateTime>().Serialize(ref writer, value.StartsAtUtc, options);
+                                writer.WriteRaw(GetSpan_EndsAtUtc());
+                                formatterResolver.GetFormatterWithVerify<global::System.Nullable<global::System.DateTime>>().Serialize(ref writer, value.EndsAtUtc, options);
+                                writer.WriteRaw(GetSpan_Recurrence());
+                                writer.Write(value.Recurrence);
+                            }
+
+                            public global::TelbeRix.API.Dto.Establishment.EstablishmentEventDto Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                if (reader.TryReadNil())
+                                {
+                                    return null;
+                                }
+
+                                options.Security.DepthStep(ref reader);
+                                var formatterResolver = options.Resolver;
+                                var length = reader.ReadMapHeader();
+                                var __Id__ = default(global::System.Guid);
+                                var __EstablishmentId__ = default(global::System.Guid);
+                                var __Title__ = default(string);
+                                var __Description__ = default(string);
+                                var __StartsAtUtc__ = default(global::System.DateTime);
+                                var __EndsAtUtc__ = default(global::System.Nullable<global::System.DateTime>);
+                                var __Recurrence__ = default(int);
+                                for (int i = 0; i < length; i++)
+                                {
+                                    var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
+                                    switch (stringKey.Length)
+                                    {
+                                        case 2:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Id().Slice(1)))
+                                            {
+                                                __Id__ = formatterResolver.GetFormatterWithVerify<global::System.Guid>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            break;
+                                        case 5:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Title().Slice(1)))
+                                            {
+                                                __Title__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            break;
+                                        case 9:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_EndsAtUtc().Slice(1)))
+                                            {
+                                                __EndsAtUtc__ = formatterResolver.GetFormatterWithVerify<global::System.Nullable<global::System.DateTime>>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            break;
+                                        case 10:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Recurrence().Slice(1)))
+                                            {
+                                                __Recurrence__ = reader.ReadInt32();
+                                                continue;
+                                            }
+
+                                            break;
+                                        case 11:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Description().Slice(1)))
+                                            {
+                                                __Description__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_StartsAtUtc().Slice(1)))
+                                            {
+                                                __StartsAtUtc__ = formatterResolver.GetFormatterWithVerify<global::System.DateTime>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            break;
+                                        case 15:
+                                            if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_EstablishmentId().Slice(1)))
+                                            {
+                                                __EstablishmentId__ = formatterResolver.GetFormatterWithVerify<global::System.Guid>().Deserialize(ref reader, options);
+                                                continue;
+                                            }
+
+                                            break;
+                                    }
+
+                                    reader.Skip();
+                                }
+
+                                var ____result = new global::TelbeRix.API.Dto.Establishment.EstablishmentEventDto();
+                                ____result.Id = __Id__;
+                                ____result.EstablishmentId = __EstablishmentId__;
+                                ____result.Title = __Title__;
+                                ____result.Description = __Description__;
+                                ____result.StartsAtUtc = __StartsAtUtc__;
+                                ____result.EndsAtUtc = __EndsAtUtc__;
+                                ____result.Recurrence = __Recurrence__;
+                                reader.Depth--;
+                                return ____result;
+                            }
                         }
                     }
                 }

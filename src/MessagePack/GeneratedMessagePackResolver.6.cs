@@ -9,7 +9,7 @@ namespace MessagePack
     using global::MessagePack.Internal;
 #pragma warning restore 105
 
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         /// <summary>TelbeRix</summary>
         internal partial class TelbeRix
@@ -25,6 +25,40 @@ namespace MessagePack
                     {
                         internal sealed partial class EstablishmentEventUpsertRequestDtoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::TelbeRix.API.Dto.Establishment.EstablishmentEventUpsertRequestDto>
                         {
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Id() { return new byte[1 + 2] { 162, 73, 100 }; }
+                            private static global::System.ReadOnlySpan<byte> GetSpan_EstablishmentId() { return new byte[1 + 15] { 175, 69, 115, 116, 97, 98, 108, 105, 115, 104, 109, 101, 110, 116, 73, 100 }; }
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Title() { return new byte[1 + 5] { 165, 84, 105, 116, 108, 101 }; }
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Description() { return new byte[1 + 11] { 171, 68, 101, 115, 99, 114, 105, 112, 116, 105, 111, 110 }; }
+                            private static global::System.ReadOnlySpan<byte> GetSpan_StartsAtUtc() { return new byte[1 + 11] { 171, 83, 116, 97, 114, 116, 115, 65, 116, 85, 116, 99 }; }
+                            private static global::System.ReadOnlySpan<byte> GetSpan_EndsAtUtc() { return new byte[1 + 9] { 169, 69, 110, 100, 115, 65, 116, 85, 116, 99 }; }
+                            private static global::System.ReadOnlySpan<byte> GetSpan_Recurrence() { return new byte[1 + 10] { 170, 82, 101, 99, 117, 114, 114, 101, 110, 99, 101 }; }
+
+                            public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::TelbeRix.API.Dto.Establishment.EstablishmentEventUpsertRequestDto value, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                if (value == null)
+                                {
+                                    writer.WriteNil();
+                                    return;
+                                }
+
+                                var formatterResolver = options.Resolver;
+                                writer.WriteMapHeader(7);
+                                writer.WriteRaw(GetSpan_Id());
+                                formatterResolver.GetFormatterWithVerify<global::System.Nullable<global::System.Guid>>().Serialize(ref writer, value.Id, options);
+                                writer.WriteRaw(GetSpan_EstablishmentId());
+                                formatterResolver.GetFormatterWithVerify<global::System.Guid>().Serialize(ref writer, value.EstablishmentId, options);
+                                writer.WriteRaw(GetSpan_Title());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Title, options);
+                                writer.WriteRaw(GetSpan_Description());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Description, options);
+                                writer.WriteRaw(GetSpan_StartsAtUtc());
+                                formatterResolver.GetFormatterWithVerify<global::System.DateTime>().Serialize(ref writer, value.StartsAtUtc, options);
+                                writer.WriteRaw(GetSpan_EndsAtUtc());
+                                formatterResolver.GetFormatterWithVerify<global::System.Nullable<global::System.DateTime>>().Serialize(ref writer, value.EndsAtUtc, options);
+                                writer.WriteRaw(GetSpan_Recurrence());
+                                writer.Write(value.Recurrence);
+                            }
+
                             /// <summary>
                             /// Rebuilds an event upsert request from a MessagePack map keyed by
                             /// property name. Keys may arrive in any order, unknown keys are

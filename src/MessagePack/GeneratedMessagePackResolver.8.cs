@@ -8,7 +8,7 @@ using global::MessagePack.Formatters;
 #pragma warning disable SA1649 // File name should match first type name
 
 namespace MessagePack {
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver {
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver {
         internal partial class TelbeRix {
             internal partial class API {
                 internal partial class Dto {

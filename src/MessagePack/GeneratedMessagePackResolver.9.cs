@@ -5,7 +5,7 @@ namespace MessagePack
 {
     using System;
 
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         internal partial class TelbeRix
         {

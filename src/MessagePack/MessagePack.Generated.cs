@@ -2,7 +2,7 @@
 
 namespace MessagePack
 {
-    internal partial class GeneratedMessagePackResolver
+    public partial class GeneratedMessagePackResolver
     {
         internal partial class TelbeRix
         {
@@ -505,6 +505,338 @@ namespace MessagePack
                                 formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.CharacterName, options);
                                 writer.WriteRaw(GetSpan_WorldId());
                                 formatterResolver.GetFormatterWithVerify<uint?>().Serialize(ref writer, value.WorldId, options);
+                            }
+
+                            public global::TelbeRix.API.Dto.User.UserProfileDto Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                if (reader.TryReadNil())
+                                {
+                                    return null;
+                                }
+
+                                options.Security.DepthStep(ref reader);
+                                var formatterResolver = options.Resolver;
+                                var length = reader.ReadMapHeader();
+                                var __Disabled__ = default(bool);
+                                var __IsNSFW__ = default(global::System.Nullable<bool>);
+                                var __ProfilePictureBase64__ = default(string);
+                                var __Description__ = default(string);
+                                var __RpProfilePictureBase64__ = default(string);
+                                var __RpDescription__ = default(string);
+                                var __IsRpNSFW__ = default(global::System.Nullable<bool>);
+                                var __RpFirstName__ = default(string);
+                                var __RpLastName__ = default(string);
+                                var __RpTitle__ = default(string);
+                                var __RpAge__ = default(string);
+                                var __RpRace__ = default(string);
+                                var __RpEthnicity__ = default(string);
+                                var __RpHeight__ = default(string);
+                                var __RpBuild__ = default(string);
+                                var __RpResidence__ = default(string);
+                                var __RpOccupation__ = default(string);
+                                var __RpAffiliation__ = default(string);
+                                var __RpAlignment__ = default(string);
+                                var __RpAdditionalInfo__ = default(string);
+                                var __RpNameColor__ = default(string);
+                                var __RpCustomFields__ = default(string);
+                                var __MoodlesData__ = default(string);
+                                var __ChatIcon__ = default(global::System.Nullable<ushort>);
+                                var __RpLevel__ = default(global::System.Nullable<byte>);
+                                var __User__ = default(global::TelbeRix.API.Data.UserData);
+                                var __CharacterName__ = default(string);
+                                var __WorldId__ = default(uint?);
+
+                                for (int i = 0; i < length; i++)
+                                {
+                                    var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
+                                    switch (stringKey.Length)
+                                    {
+                                        default:
+                                        FAIL:
+                                        reader.Skip();
+                                        continue;
+                                        case 8:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Disabled().Slice(1)))
+                                        {
+                                            __Disabled__ = reader.ReadBoolean();
+                                            continue;
+                                        }
+
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_IsRpNSFW().Slice(1)))
+                                        {
+                                            __IsRpNSFW__ = formatterResolver.GetFormatterWithVerify<global::System.Nullable<bool>>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpHeight().Slice(1)))
+                                        {
+                                            __RpHeight__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_ChatIcon().Slice(1)))
+                                        {
+                                            __ChatIcon__ = formatterResolver.GetFormatterWithVerify<global::System.Nullable<ushort>>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        goto FAIL;
+                                        case 6:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_IsNSFW().Slice(1)))
+                                        {
+                                            __IsNSFW__ = formatterResolver.GetFormatterWithVerify<global::System.Nullable<bool>>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpRace().Slice(1)))
+                                        {
+                                            __RpRace__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        goto FAIL;
+                                        case 20:
+                                        if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_ProfilePictureBase64().Slice(1))) goto FAIL;
+
+                                        __ProfilePictureBase64__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                        continue;
+                                        case 11:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Description().Slice(1)))
+                                        {
+                                            __Description__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpFirstName().Slice(1)))
+                                        {
+                                            __RpFirstName__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpEthnicity().Slice(1)))
+                                        {
+                                            __RpEthnicity__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpResidence().Slice(1)))
+                                        {
+                                            __RpResidence__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpAlignment().Slice(1)))
+                                        {
+                                            __RpAlignment__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpNameColor().Slice(1)))
+                                        {
+                                            __RpNameColor__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_MoodlesData().Slice(1)))
+                                        {
+                                            __MoodlesData__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        goto FAIL;
+                                        case 22:
+                                        if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpProfilePictureBase64().Slice(1))) goto FAIL;
+
+                                        __RpProfilePictureBase64__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                        continue;
+                                        case 13:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpDescription().Slice(1)))
+                                        {
+                                            __RpDescription__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpAffiliation().Slice(1)))
+                                        {
+                                            __RpAffiliation__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_CharacterName().Slice(1)))
+                                        {
+                                            __CharacterName__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        goto FAIL;
+                                        case 10:
+                                        if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpLastName().Slice(1))) goto FAIL;
+
+                                        __RpLastName__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                        continue;
+                                        case 7:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpTitle().Slice(1)))
+                                        {
+                                            __RpTitle__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpBuild().Slice(1)))
+                                        {
+                                            __RpBuild__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpLevel().Slice(1)))
+                                        {
+                                            __RpLevel__ = formatterResolver.GetFormatterWithVerify<global::System.Nullable<byte>>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_WorldId().Slice(1)))
+                                        {
+                                            __WorldId__ = formatterResolver.GetFormatterWithVerify<uint?>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        goto FAIL;
+                                        case 5:
+                                        if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpAge().Slice(1))) goto FAIL;
+
+                                        __RpAge__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                        continue;
+                                        case 12:
+                                        if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpOccupation().Slice(1))) goto FAIL;
+
+                                        __RpOccupation__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                        continue;
+                                        case 16:
+                                        if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpAdditionalInfo().Slice(1))) goto FAIL;
+
+                                        __RpAdditionalInfo__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                        continue;
+                                        case 14:
+                                        if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_RpCustomFields().Slice(1))) goto FAIL;
+
+                                        __RpCustomFields__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                        continue;
+                                        case 4:
+                                        if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_User().Slice(1))) goto FAIL;
+
+                                        __User__ = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Data.UserData>().Deserialize(ref reader, options);
+                                        continue;
+                                    }
+                                }
+
+                                // Every value goes through the constructor, in its parameter order.
+                                var ____result = new global::TelbeRix.API.Dto.User.UserProfileDto(__User__, __Disabled__, __IsNSFW__, __ProfilePictureBase64__, __Description__, __RpProfilePictureBase64__, __RpDescription__, __IsRpNSFW__, __RpFirstName__, __RpLastName__, __RpTitle__, __RpAge__, __RpRace__, __RpEthnicity__, __RpHeight__, __RpBuild__, __RpResidence__, __RpOccupation__, __RpAffiliation__, __RpAlignment__, __RpAdditionalInfo__, __RpNameColor__, __RpCustomFields__, __MoodlesData__, __ChatIcon__, __RpLevel__, __CharacterName__, __WorldId__);
+                                reader.Depth--;
+                                return ____result;
+                            }
+                        }
+
+                        /// <summary>
+                        /// Map of four entries. User and ProfileReport go through the constructor; CharacterName
+                        /// and WorldId are set afterwards.
+                        /// </summary>
+                        internal sealed class UserProfileReportDtoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::TelbeRix.API.Dto.User.UserProfileReportDto>
+                        {
+                            private static global::System.ReadOnlySpan<byte> GetSpan_User()
+                            {
+                                return new byte[] { 164, 85, 115, 101, 114 };
+                            }
+
+                            private static global::System.ReadOnlySpan<byte> GetSpan_ProfileReport()
+                            {
+                                return new byte[] { 173, 80, 114, 111, 102, 105, 108, 101, 82, 101, 112, 111, 114, 116 };
+                            }
+
+                            private static global::System.ReadOnlySpan<byte> GetSpan_CharacterName()
+                            {
+                                return new byte[] { 173, 67, 104, 97, 114, 97, 99, 116, 101, 114, 78, 97, 109, 101 };
+                            }
+
+                            private static global::System.ReadOnlySpan<byte> GetSpan_WorldId()
+                            {
+                                return new byte[] { 167, 87, 111, 114, 108, 100, 73, 100 };
+                            }
+
+                            public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::TelbeRix.API.Dto.User.UserProfileReportDto value, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                if (value == null)
+                                {
+                                    writer.WriteNil();
+                                    return;
+                                }
+
+                                global::MessagePack.IFormatterResolver formatterResolver = options.Resolver;
+                                writer.WriteMapHeader(4);
+                                writer.WriteRaw(GetSpan_User());
+                                formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Data.UserData>().Serialize(ref writer, value.User, options);
+                                writer.WriteRaw(GetSpan_ProfileReport());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.ProfileReport, options);
+                                writer.WriteRaw(GetSpan_CharacterName());
+                                formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.CharacterName, options);
+                                writer.WriteRaw(GetSpan_WorldId());
+                                formatterResolver.GetFormatterWithVerify<uint?>().Serialize(ref writer, value.WorldId, options);
+                            }
+
+                            public global::TelbeRix.API.Dto.User.UserProfileReportDto Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                if (reader.TryReadNil())
+                                {
+                                    return null;
+                                }
+
+                                options.Security.DepthStep(ref reader);
+                                var formatterResolver = options.Resolver;
+                                var length = reader.ReadMapHeader();
+                                var __User__ = default(global::TelbeRix.API.Data.UserData);
+                                var __ProfileReport__ = default(string);
+                                var __CharacterName__ = default(string);
+                                var __WorldId__ = default(uint?);
+
+                                for (int i = 0; i < length; i++)
+                                {
+                                    var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
+                                    switch (stringKey.Length)
+                                    {
+                                        default:
+                                        FAIL:
+                                        reader.Skip();
+                                        continue;
+                                        case 4:
+                                        if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_User().Slice(1))) goto FAIL;
+
+                                        __User__ = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Data.UserData>().Deserialize(ref reader, options);
+                                        continue;
+                                        case 13:
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_ProfileReport().Slice(1)))
+                                        {
+                                            __ProfileReport__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_CharacterName().Slice(1)))
+                                        {
+                                            __CharacterName__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                            continue;
+                                        }
+
+                                        goto FAIL;
+                                        case 7:
+                                        if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_WorldId().Slice(1))) goto FAIL;
+
+                                        __WorldId__ = formatterResolver.GetFormatterWithVerify<uint?>().Deserialize(ref reader, options);
+                                        continue;
+                                    }
+                                }
+
+                                var ____result = new global::TelbeRix.API.Dto.User.UserProfileReportDto(__User__, __ProfileReport__);
+                                ____result.CharacterName = __CharacterName__;
+                                ____result.WorldId = __WorldId__;
+                                reader.Depth--;
+                                return ____result;
                             }
                         }
                     }

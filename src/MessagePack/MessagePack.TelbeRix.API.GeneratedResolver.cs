@@ -3,7 +3,7 @@ namespace MessagePack
     using System;
     using System.Buffers;
 
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
 internal partial class TelbeRix {
 internal partial class API {

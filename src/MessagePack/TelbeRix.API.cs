@@ -11,7 +11,7 @@ namespace MessagePack
     using System;
     using MessagePack;
 
-    internal partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         internal partial class TelbeRix
         {
