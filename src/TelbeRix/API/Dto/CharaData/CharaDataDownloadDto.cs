@@ -8,14 +8,14 @@ namespace TelbeRix.API.Dto.CharaData;
 [MessagePackObject(keyAsPropertyName: true)]
 public class CharaDataDownloadDto
 {
-    public CharaDataDownloadDto(string? Id, UserData? Uploader)
+    public CharaDataDownloadDto(string Id, UserData Uploader)
     {
         this.Id = Id;
         this.Uploader = Uploader;
     }
 
-    public string? Id { get; }
-    public UserData? Uploader { get; }
+    public string Id { get; }
+    public UserData Uploader { get; }
     public string? GlamourerData { get; set; }
     public string? CustomizeData { get; set; }
     public string? ManipulationData { get; set; }

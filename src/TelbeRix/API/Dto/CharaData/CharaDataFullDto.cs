@@ -8,14 +8,14 @@ namespace TelbeRix.API.Dto.CharaData;
 [MessagePackObject(keyAsPropertyName: true)]
 public class CharaDataFullDto
 {
-    public CharaDataFullDto(string? Id, UserData? Uploader)
+    public CharaDataFullDto(string Id, UserData Uploader)
     {
         this.Id = Id;
         this.Uploader = Uploader;
     }
 
-    public string? Id { get; }
-    public UserData? Uploader { get; }
+    public string Id { get; }
+    public UserData Uploader { get; }
     public DateTime CreatedDate { get; set; }
     public DateTime ExpiryDate { get; set; }
     public string? GlamourerData { get; set; }

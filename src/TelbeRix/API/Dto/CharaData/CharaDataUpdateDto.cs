@@ -7,12 +7,12 @@ namespace TelbeRix.API.Dto.CharaData;
 [MessagePackObject(keyAsPropertyName: true)]
 public class CharaDataUpdateDto
 {
-    public CharaDataUpdateDto(string? Id)
+    public CharaDataUpdateDto(string Id)
     {
         this.Id = Id;
     }
 
-    public string? Id { get; }
+    public string Id { get; }
     public string? Description { get; set; }
     public DateTime? ExpiryDate { get; set; }
     public string? GlamourerData { get; set; }

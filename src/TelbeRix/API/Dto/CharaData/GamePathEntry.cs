@@ -5,12 +5,12 @@ namespace TelbeRix.API.Dto.CharaData;
 [MessagePackObject(keyAsPropertyName: true)]
 public class GamePathEntry
 {
-    public GamePathEntry(string? HashOrFileSwap, string? GamePath)
+    public GamePathEntry(string HashOrFileSwap, string GamePath)
     {
         this.HashOrFileSwap = HashOrFileSwap;
         this.GamePath = GamePath;
     }
 
-    public string? HashOrFileSwap { get; }
-    public string? GamePath { get; }
+    public string HashOrFileSwap { get; }
+    public string GamePath { get; }
 }
