@@ -31,6 +31,12 @@ public class DataRulesTests
         Assert.NotEqual(Character("heels", "h1").DataHash.Value, Character("other", "h1").DataHash.Value);
         Assert.NotEqual(Character("heels", "h1").DataHash.Value, Character("heels", "h2").DataHash.Value);
         Assert.NotEqual(Character("heels", "h1").DataHash.Value, new CharacterData().DataHash.Value);
+
+        var inOrder = Character("heels", "h1");
+        inOrder.GlamourerData = new() { [(ObjectKind)1] = "glamour", [(ObjectKind)2] = "pet" };
+        var otherOrder = Character("heels", "h1");
+        otherOrder.GlamourerData = new() { [(ObjectKind)2] = "pet", [(ObjectKind)1] = "glamour" };
+        Assert.Equal(inOrder.DataHash.Value, otherOrder.DataHash.Value);
     }
 
     [Fact]

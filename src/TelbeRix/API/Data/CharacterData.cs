@@ -13,8 +13,21 @@ public class CharacterData
 {
     public CharacterData()
     {
-        DataHash = new Lazy<string>(() => Convert.ToHexString(SHA256.HashData(JsonSerializer.SerializeToUtf8Bytes(this))));
+        // The dictionaries are hashed in key order, so equal entries added in another order give the same hash.
+        DataHash = new Lazy<string>(() => Convert.ToHexString(SHA256.HashData(JsonSerializer.SerializeToUtf8Bytes(new
+        {
+            CustomizePlusData = Sorted(CustomizePlusData),
+            FileReplacements = Sorted(FileReplacements),
+            GlamourerData = Sorted(GlamourerData),
+            HeelsData,
+            HonorificData,
+            ManipulationData,
+            MoodlesData,
+            PetNamesData,
+        }))));
     }
+
+    private static SortedDictionary<ObjectKind, T>? Sorted<T>(Dictionary<ObjectKind, T>? map) => map == null ? null : new(map);
 
     public Dictionary<ObjectKind, string>? CustomizePlusData { get; set; }
     /// <summary>
