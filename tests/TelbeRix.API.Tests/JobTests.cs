@@ -107,8 +107,6 @@ public class JobTests
         RoundTrip(Character());
         RoundTrip(new OnlineUserCharaDataDto(User(), Character()) { CharacterName = "Char Name", WorldId = 73 });
         RoundTrip(new UserCharaDataMessageDto([User("U1"), User("U2")], Character()));
-        var bytes = MessagePackSerializer.Serialize(Character(), Options);
-        Assert.Equal(Character().DataHash.Value, MessagePackSerializer.Deserialize<CharacterData>(bytes, Options).DataHash.Value);
     }
 
     [Fact]
