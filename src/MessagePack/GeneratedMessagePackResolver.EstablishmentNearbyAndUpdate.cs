@@ -2,12 +2,12 @@ namespace MessagePack
 {
     public partial class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
-        internal partial class @TelbeRix {
-        internal partial class @API {
-        internal partial class @Dto {
-        internal partial class @Establishment {
+        internal partial class TelbeRix {
+        internal partial class API {
+        internal partial class Dto {
+        internal partial class Establishment {
     #nullable disable
-    internal sealed partial class @EstablishmentNearbyRequestDtoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::TelbeRix.API.Dto.Establishment.EstablishmentNearbyRequestDto>
+    internal sealed partial class EstablishmentNearbyRequestDtoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::TelbeRix.API.Dto.Establishment.EstablishmentNearbyRequestDto>
     {
         /// <summary>
         /// Reads a map keyed by field names. Keys may arrive in any order, unknown keys are
@@ -130,7 +130,7 @@ namespace MessagePack
     /// <summary>
     /// Writes and reads the reply as a one-entry map holding the list of venues.
     /// </summary>
-    internal sealed class @EstablishmentNearbyResponseDtoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::TelbeRix.API.Dto.Establishment.EstablishmentNearbyResponseDto>
+    internal sealed class EstablishmentNearbyResponseDtoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::TelbeRix.API.Dto.Establishment.EstablishmentNearbyResponseDto>
     {
         /// <summary>
         /// The first byte is the MessagePack string header for the name that follows. WriteRaw
@@ -195,7 +195,7 @@ namespace MessagePack
     /// <summary>
     /// Formatter for a venue edit request. All fourteen fields are always written, including nulls.
     /// </summary>
-    internal sealed class @EstablishmentUpdateRequestDtoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::TelbeRix.API.Dto.Establishment.EstablishmentUpdateRequestDto>
+    internal sealed class EstablishmentUpdateRequestDtoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::TelbeRix.API.Dto.Establishment.EstablishmentUpdateRequestDto>
     {
         /// <summary>
         /// Each span holds the string header byte followed by the field name. The write side emits
@@ -411,7 +411,7 @@ namespace MessagePack
     /// <summary>
     /// Formatter for a short profile summary written as a five-entry map.
     /// </summary>
-    internal sealed class @RpProfileSummaryDtoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::TelbeRix.API.Dto.Establishment.RpProfileSummaryDto>
+    internal sealed class RpProfileSummaryDtoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::TelbeRix.API.Dto.Establishment.RpProfileSummaryDto>
     {
         private static global::System.ReadOnlySpan<byte> GetSpan_Id() { return new byte[3]{ 162, 73, 100}; }
         private static global::System.ReadOnlySpan<byte> GetSpan_CharacterName() { return new byte[14]{ 173, 67, 104, 97, 114, 97, 99, 116, 101, 114, 78, 97, 109, 101}; }
@@ -518,9 +518,9 @@ namespace MessagePack
     }
 
         }
-        internal partial class @Files {
+        internal partial class Files {
 
-        internal sealed partial class @DownloadFileDtoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::TelbeRix.API.Dto.Files.DownloadFileDto>
+        internal sealed partial class DownloadFileDtoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::TelbeRix.API.Dto.Files.DownloadFileDto>
         {
             /// <summary>
             /// Each span is the string header byte followed by the field name, emitted verbatim by

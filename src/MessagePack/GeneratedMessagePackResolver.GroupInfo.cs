@@ -34,9 +34,9 @@ namespace MessagePack
                                 var __AutoDetectVisible__ = default(bool? );
                                 var __PasswordTemporarilyDisabled__ = default(bool? );
                                 var __IsTemporary__ = default(bool? );
-                                var __ExpiresAt__IsInitialized = false;
+                                var __ExpiresAt__b__ = false;
                                 var __ExpiresAt__ = default(global::System.DateTime?);
-                                var ____result_Group = default(global::TelbeRix.API.Data.GroupData);
+                                var __Group__ = default(global::TelbeRix.API.Data.GroupData);
                                 for (int i = 0; i < length; i++)
                                 {
                                     var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
@@ -47,7 +47,7 @@ namespace MessagePack
                                             var key = global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
                                             if (key == 483006575175ul)
                                             {
-                                                ____result_Group = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Data.GroupData>().Deserialize(ref reader, options);
+                                                __Group__ = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Data.GroupData>().Deserialize(ref reader, options);
                                                 continue;
                                             }
 
@@ -61,7 +61,7 @@ namespace MessagePack
                                         case 9:
                                             if (stringKey.SequenceEqual(GetSpan_ExpiresAt().Slice(1)))
                                             {
-                                                __ExpiresAt__IsInitialized = true;
+                                                __ExpiresAt__b__ = true;
                                                 __ExpiresAt__ = formatterResolver.GetFormatterWithVerify<global::System.DateTime?>().Deserialize(ref reader, options);
                                                 continue;
                                             }
@@ -129,7 +129,7 @@ namespace MessagePack
                                     reader.Skip();
                                 }
 
-                                ____result = new global::TelbeRix.API.Dto.Group.GroupFullInfoDto(____result_Group, __Owner__, __GroupPermissions__, __GroupUserPermissions__, __GroupUserInfo__);
+                                ____result = new global::TelbeRix.API.Dto.Group.GroupFullInfoDto(__Group__, __Owner__, __GroupPermissions__, __GroupUserPermissions__, __GroupUserInfo__);
                                 if (__MaxUserCount__ != null)
                                 {
                                     ____result.MaxUserCount = __MaxUserCount__.Value;
@@ -150,7 +150,7 @@ namespace MessagePack
                                     ____result.IsTemporary = __IsTemporary__.Value;
                                 }
 
-                                if (__ExpiresAt__IsInitialized)
+                                if (__ExpiresAt__b__)
                                 {
                                     ____result.ExpiresAt = __ExpiresAt__;
                                 }
@@ -235,9 +235,9 @@ namespace MessagePack
                                 var __AutoDetectVisible__ = default(bool? );
                                 var __PasswordTemporarilyDisabled__ = default(bool? );
                                 var __IsTemporary__ = default(bool? );
-                                var __ExpiresAt__IsInitialized = false;
+                                var __ExpiresAt__b__ = false;
                                 var __ExpiresAt__ = default(global::System.DateTime?);
-                                var ____result_Group = default(global::TelbeRix.API.Data.GroupData);
+                                var __Group__ = default(global::TelbeRix.API.Data.GroupData);
                                 for (int i = 0; i < length; i++)
                                 {
                                     var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
@@ -248,7 +248,7 @@ namespace MessagePack
                                             var key = global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
                                             if (key == 483006575175ul)
                                             {
-                                                ____result_Group = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Data.GroupData>().Deserialize(ref reader, options);
+                                                __Group__ = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Data.GroupData>().Deserialize(ref reader, options);
                                                 continue;
                                             }
 
@@ -262,7 +262,7 @@ namespace MessagePack
                                         case 9:
                                             if (stringKey.SequenceEqual(GetSpan_ExpiresAt().Slice(1)))
                                             {
-                                                __ExpiresAt__IsInitialized = true;
+                                                __ExpiresAt__b__ = true;
                                                 __ExpiresAt__ = formatterResolver.GetFormatterWithVerify<global::System.DateTime?>().Deserialize(ref reader, options);
                                                 continue;
                                             }
@@ -314,7 +314,7 @@ namespace MessagePack
                                     reader.Skip();
                                 }
 
-                                ____result = new global::TelbeRix.API.Dto.Group.GroupInfoDto(____result_Group, __Owner__, __GroupPermissions__);
+                                ____result = new global::TelbeRix.API.Dto.Group.GroupInfoDto(__Group__, __Owner__, __GroupPermissions__);
                                 if (__MaxUserCount__ != null)
                                 {
                                     ____result.MaxUserCount = __MaxUserCount__.Value;
@@ -335,7 +335,7 @@ namespace MessagePack
                                     ____result.IsTemporary = __IsTemporary__.Value;
                                 }
 
-                                if (__ExpiresAt__IsInitialized)
+                                if (__ExpiresAt__b__)
                                 {
                                     ____result.ExpiresAt = __ExpiresAt__;
                                 }

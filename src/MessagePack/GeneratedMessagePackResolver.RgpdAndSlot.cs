@@ -302,11 +302,11 @@ namespace MessagePack
                 var length = reader.ReadMapHeader();
                 // Values are collected in locals and copied onto the object only after the loop. A
                 // missing key leaves its default, such as an empty Guid or null.
-                global::System.Guid ______TelbeRix_API_Dto_Slot_SlotInfoResponseDto__SlotId__ = default(global::System.Guid);
-                string ______TelbeRix_API_Dto_Slot_SlotInfoResponseDto__SlotName__ = default(string);
-                string ______TelbeRix_API_Dto_Slot_SlotInfoResponseDto__SlotDescription__ = default(string);
-                global::TelbeRix.API.Dto.Slot.SlotLocationDto ______TelbeRix_API_Dto_Slot_SlotInfoResponseDto__Location__ = default(global::TelbeRix.API.Dto.Slot.SlotLocationDto);
-                global::TelbeRix.API.Dto.Slot.SlotSyncshellDto ______TelbeRix_API_Dto_Slot_SlotInfoResponseDto__AssociatedSyncshell__ = default(global::TelbeRix.API.Dto.Slot.SlotSyncshellDto);
+                global::System.Guid __SlotId__ = default(global::System.Guid);
+                string __SlotName__ = default(string);
+                string __SlotDescription__ = default(string);
+                global::TelbeRix.API.Dto.Slot.SlotLocationDto __Location__ = default(global::TelbeRix.API.Dto.Slot.SlotLocationDto);
+                global::TelbeRix.API.Dto.Slot.SlotSyncshellDto __AssociatedSyncshell__ = default(global::TelbeRix.API.Dto.Slot.SlotSyncshellDto);
 
                 for (int i = 0; i < length; i++)
                 {
@@ -322,7 +322,7 @@ namespace MessagePack
                       // Keys of at most eight bytes are compared as one packed integer rather than
                       // byte by byte. The constant must match the key written by GetSpan_SlotId.
                       if(global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 110266648849491UL) { goto FAIL; }
-                      ______TelbeRix_API_Dto_Slot_SlotInfoResponseDto__SlotId__ = formatterResolver.GetFormatterWithVerify<global::System.Guid>().Deserialize(ref reader, options);
+                      __SlotId__ = formatterResolver.GetFormatterWithVerify<global::System.Guid>().Deserialize(ref reader, options);
                       continue;
                     case 8:
                       // Two known keys share length 8, so the packed value picks between them.
@@ -330,10 +330,10 @@ namespace MessagePack
                       {
                         default: goto FAIL;
                         case 7308604759880985683UL:
-                          ______TelbeRix_API_Dto_Slot_SlotInfoResponseDto__SlotName__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                          __SlotName__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
                           continue;
                         case 7957695015157985100UL:
-                          ______TelbeRix_API_Dto_Slot_SlotInfoResponseDto__Location__ = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Dto.Slot.SlotLocationDto>().Deserialize(ref reader, options);
+                          __Location__ = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Dto.Slot.SlotLocationDto>().Deserialize(ref reader, options);
                           continue;
                       }
 
@@ -342,11 +342,11 @@ namespace MessagePack
                       // Slice(1) drops the leading header byte so that only the name bytes are
                       // compared.
                       if(!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_SlotDescription().Slice(1))) { goto FAIL; }
-                      ______TelbeRix_API_Dto_Slot_SlotInfoResponseDto__SlotDescription__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                      __SlotDescription__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
                       continue;
                     case 19:
                       if(!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_AssociatedSyncshell().Slice(1))) { goto FAIL; }
-                      ______TelbeRix_API_Dto_Slot_SlotInfoResponseDto__AssociatedSyncshell__ = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Dto.Slot.SlotSyncshellDto>().Deserialize(ref reader, options);
+                      __AssociatedSyncshell__ = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Dto.Slot.SlotSyncshellDto>().Deserialize(ref reader, options);
                       continue;
                   }
 
@@ -359,11 +359,11 @@ namespace MessagePack
 
                 var ____result = new global::TelbeRix.API.Dto.Slot.SlotInfoResponseDto();
                 // If a key appears twice, the last value read wins.
-                ____result.SlotId = ______TelbeRix_API_Dto_Slot_SlotInfoResponseDto__SlotId__;
-                ____result.SlotName = ______TelbeRix_API_Dto_Slot_SlotInfoResponseDto__SlotName__;
-                ____result.SlotDescription = ______TelbeRix_API_Dto_Slot_SlotInfoResponseDto__SlotDescription__;
-                ____result.Location = ______TelbeRix_API_Dto_Slot_SlotInfoResponseDto__Location__;
-                ____result.AssociatedSyncshell = ______TelbeRix_API_Dto_Slot_SlotInfoResponseDto__AssociatedSyncshell__;
+                ____result.SlotId = __SlotId__;
+                ____result.SlotName = __SlotName__;
+                ____result.SlotDescription = __SlotDescription__;
+                ____result.Location = __Location__;
+                ____result.AssociatedSyncshell = __AssociatedSyncshell__;
                 reader.Depth--;
                 return ____result;
               }
@@ -448,15 +448,15 @@ namespace MessagePack
                 options.Security.DepthStep(ref reader);
                 // An empty map is valid and yields every coordinate and id as 0.
                 var length = reader.ReadMapHeader();
-                uint ______TelbeRix_API_Dto_Slot_SlotLocationDto__ServerId__ = default(uint);
-                uint ______TelbeRix_API_Dto_Slot_SlotLocationDto__TerritoryId__ = default(uint);
-                uint ______TelbeRix_API_Dto_Slot_SlotLocationDto__DivisionId__ = default(uint);
-                uint ______TelbeRix_API_Dto_Slot_SlotLocationDto__WardId__ = default(uint);
-                uint ______TelbeRix_API_Dto_Slot_SlotLocationDto__PlotId__ = default(uint);
-                float ______TelbeRix_API_Dto_Slot_SlotLocationDto__X__ = default(float);
-                float ______TelbeRix_API_Dto_Slot_SlotLocationDto__Y__ = default(float);
-                float ______TelbeRix_API_Dto_Slot_SlotLocationDto__Z__ = default(float);
-                float ______TelbeRix_API_Dto_Slot_SlotLocationDto__Radius__ = default(float);
+                uint __ServerId__ = default(uint);
+                uint __TerritoryId__ = default(uint);
+                uint __DivisionId__ = default(uint);
+                uint __WardId__ = default(uint);
+                uint __PlotId__ = default(uint);
+                float __X__ = default(float);
+                float __Y__ = default(float);
+                float __Z__ = default(float);
+                float __Radius__ = default(float);
 
                 for (int i = 0; i < length; i++)
                 {
@@ -469,15 +469,15 @@ namespace MessagePack
                     case 8:
                       if(global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 7226432857197143379UL) { goto FAIL; }
                       // ReadUInt32 throws on negative or out-of-range input. It does not clamp.
-                      ______TelbeRix_API_Dto_Slot_SlotLocationDto__ServerId__ = reader.ReadUInt32();
+                      __ServerId__ = reader.ReadUInt32();
                       continue;
                     case 11:
                       if(!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_TerritoryId().Slice(1))) { goto FAIL; }
-                      ______TelbeRix_API_Dto_Slot_SlotLocationDto__TerritoryId__ = reader.ReadUInt32();
+                      __TerritoryId__ = reader.ReadUInt32();
                       continue;
                     case 10:
                       if(!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_DivisionId().Slice(1))) { goto FAIL; }
-                      ______TelbeRix_API_Dto_Slot_SlotLocationDto__DivisionId__ = reader.ReadUInt32();
+                      __DivisionId__ = reader.ReadUInt32();
                       continue;
                     case 6:
                       // WardId, PlotId and Radius are all six bytes long, so the packed key
@@ -486,13 +486,13 @@ namespace MessagePack
                       {
                         default: goto FAIL;
                         case 110266380607831UL:
-                          ______TelbeRix_API_Dto_Slot_SlotLocationDto__WardId__ = reader.ReadUInt32();
+                          __WardId__ = reader.ReadUInt32();
                           continue;
                         case 110266648849488UL:
-                          ______TelbeRix_API_Dto_Slot_SlotLocationDto__PlotId__ = reader.ReadUInt32();
+                          __PlotId__ = reader.ReadUInt32();
                           continue;
                         case 126948116554066UL:
-                          ______TelbeRix_API_Dto_Slot_SlotLocationDto__Radius__ = reader.ReadSingle();
+                          __Radius__ = reader.ReadSingle();
                           continue;
                       }
 
@@ -502,13 +502,13 @@ namespace MessagePack
                       {
                         default: goto FAIL;
                         case 88UL:
-                          ______TelbeRix_API_Dto_Slot_SlotLocationDto__X__ = reader.ReadSingle();
+                          __X__ = reader.ReadSingle();
                           continue;
                         case 89UL:
-                          ______TelbeRix_API_Dto_Slot_SlotLocationDto__Y__ = reader.ReadSingle();
+                          __Y__ = reader.ReadSingle();
                           continue;
                         case 90UL:
-                          ______TelbeRix_API_Dto_Slot_SlotLocationDto__Z__ = reader.ReadSingle();
+                          __Z__ = reader.ReadSingle();
                           continue;
                       }
                   }
@@ -523,15 +523,15 @@ namespace MessagePack
                 // The object is built only after every pair has been read. An exception partway
                 // through therefore returns no partly filled object.
                 var ____result = new global::TelbeRix.API.Dto.Slot.SlotLocationDto();
-                ____result.ServerId = ______TelbeRix_API_Dto_Slot_SlotLocationDto__ServerId__;
-                ____result.TerritoryId = ______TelbeRix_API_Dto_Slot_SlotLocationDto__TerritoryId__;
-                ____result.DivisionId = ______TelbeRix_API_Dto_Slot_SlotLocationDto__DivisionId__;
-                ____result.WardId = ______TelbeRix_API_Dto_Slot_SlotLocationDto__WardId__;
-                ____result.PlotId = ______TelbeRix_API_Dto_Slot_SlotLocationDto__PlotId__;
-                ____result.X = ______TelbeRix_API_Dto_Slot_SlotLocationDto__X__;
-                ____result.Y = ______TelbeRix_API_Dto_Slot_SlotLocationDto__Y__;
-                ____result.Z = ______TelbeRix_API_Dto_Slot_SlotLocationDto__Z__;
-                ____result.Radius = ______TelbeRix_API_Dto_Slot_SlotLocationDto__Radius__;
+                ____result.ServerId = __ServerId__;
+                ____result.TerritoryId = __TerritoryId__;
+                ____result.DivisionId = __DivisionId__;
+                ____result.WardId = __WardId__;
+                ____result.PlotId = __PlotId__;
+                ____result.X = __X__;
+                ____result.Y = __Y__;
+                ____result.Z = __Z__;
+                ____result.Radius = __Radius__;
                 // Must match the DepthStep above, or sibling objects are measured against the
                 // wrong depth.
                 reader.Depth--;
@@ -580,8 +580,8 @@ namespace MessagePack
                 var formatterResolver = options.Resolver;
                 // Pairs beyond the two known keys are skipped, and missing keys leave null.
                 var length = reader.ReadMapHeader();
-                string ______TelbeRix_API_Dto_Slot_SlotSyncshellDto__Gid__ = default(string);
-                string ______TelbeRix_API_Dto_Slot_SlotSyncshellDto__Name__ = default(string);
+                string __Gid__ = default(string);
+                string __Name__ = default(string);
 
                 for (int i = 0; i < length; i++)
                 {
@@ -593,11 +593,11 @@ namespace MessagePack
                       // Keys of three and four bytes are each checked with a single packed
                       // comparison.
                       if(global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 6580551UL) { goto FAIL; }
-                      ______TelbeRix_API_Dto_Slot_SlotSyncshellDto__Gid__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                      __Gid__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
                       continue;
                     case 4:
                       if(global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 1701667150UL) { goto FAIL; }
-                      ______TelbeRix_API_Dto_Slot_SlotSyncshellDto__Name__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                      __Name__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
                       continue;
                   }
 
@@ -607,8 +607,8 @@ namespace MessagePack
                 }
 
                 var ____result = new global::TelbeRix.API.Dto.Slot.SlotSyncshellDto();
-                ____result.Gid = ______TelbeRix_API_Dto_Slot_SlotSyncshellDto__Gid__;
-                ____result.Name = ______TelbeRix_API_Dto_Slot_SlotSyncshellDto__Name__;
+                ____result.Gid = __Gid__;
+                ____result.Name = __Name__;
                 // Balances the DepthStep for this object.
                 reader.Depth--;
                 return ____result;
@@ -680,12 +680,12 @@ namespace MessagePack
                 // A request with no IsDelete key reads as false, and with no SlotId it reads as an
                 // empty Guid.
                 var length = reader.ReadMapHeader();
-                global::TelbeRix.API.Dto.Group.GroupDto ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__Group__ = default(global::TelbeRix.API.Dto.Group.GroupDto);
-                global::System.Guid ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__SlotId__ = default(global::System.Guid);
-                string ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__SlotName__ = default(string);
-                string ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__SlotDescription__ = default(string);
-                global::TelbeRix.API.Dto.Slot.SlotLocationDto ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__Location__ = default(global::TelbeRix.API.Dto.Slot.SlotLocationDto);
-                bool ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__IsDelete__ = default(bool);
+                global::TelbeRix.API.Dto.Group.GroupDto __Group__ = default(global::TelbeRix.API.Dto.Group.GroupDto);
+                global::System.Guid __SlotId__ = default(global::System.Guid);
+                string __SlotName__ = default(string);
+                string __SlotDescription__ = default(string);
+                global::TelbeRix.API.Dto.Slot.SlotLocationDto __Location__ = default(global::TelbeRix.API.Dto.Slot.SlotLocationDto);
+                bool __IsDelete__ = default(bool);
 
                 for (int i = 0; i < length; i++)
                 {
@@ -695,11 +695,11 @@ namespace MessagePack
                     default: goto FAIL;
                     case 5:
                       if(global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 483006575175UL) { goto FAIL; }
-                      ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__Group__ = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Dto.Group.GroupDto>().Deserialize(ref reader, options);
+                      __Group__ = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Dto.Group.GroupDto>().Deserialize(ref reader, options);
                       continue;
                     case 6:
                       if(global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 110266648849491UL) { goto FAIL; }
-                      ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__SlotId__ = formatterResolver.GetFormatterWithVerify<global::System.Guid>().Deserialize(ref reader, options);
+                      __SlotId__ = formatterResolver.GetFormatterWithVerify<global::System.Guid>().Deserialize(ref reader, options);
                       continue;
                     case 8:
                       // SlotName, IsDelete and Location are all eight bytes long. The packed key
@@ -708,20 +708,20 @@ namespace MessagePack
                       {
                         default: goto FAIL;
                         case 7308604759880985683UL:
-                          ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__SlotName__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                          __SlotName__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
                           continue;
                         case 7310579611359015753UL:
-                          ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__IsDelete__ = reader.ReadBoolean();
+                          __IsDelete__ = reader.ReadBoolean();
                           continue;
                         case 7957695015157985100UL:
-                          ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__Location__ = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Dto.Slot.SlotLocationDto>().Deserialize(ref reader, options);
+                          __Location__ = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Dto.Slot.SlotLocationDto>().Deserialize(ref reader, options);
                           continue;
                       }
 
                     case 15:
                       // A fifteen-byte key is compared against the span without its header byte.
                       if(!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_SlotDescription().Slice(1))) { goto FAIL; }
-                      ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__SlotDescription__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                      __SlotDescription__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
                       continue;
                   }
 
@@ -735,12 +735,12 @@ namespace MessagePack
                 // Fields are assigned in one block after reading. A duplicate key leaves only its
                 // last value.
                 var ____result = new global::TelbeRix.API.Dto.Slot.SlotUpdateRequestDto();
-                ____result.Group = ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__Group__;
-                ____result.SlotId = ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__SlotId__;
-                ____result.SlotName = ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__SlotName__;
-                ____result.SlotDescription = ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__SlotDescription__;
-                ____result.Location = ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__Location__;
-                ____result.IsDelete = ______TelbeRix_API_Dto_Slot_SlotUpdateRequestDto__IsDelete__;
+                ____result.Group = __Group__;
+                ____result.SlotId = __SlotId__;
+                ____result.SlotName = __SlotName__;
+                ____result.SlotDescription = __SlotDescription__;
+                ____result.Location = __Location__;
+                ____result.IsDelete = __IsDelete__;
                 // Matches the DepthStep above.
                 reader.Depth--;
                 return ____result;

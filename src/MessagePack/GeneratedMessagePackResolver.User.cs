@@ -220,7 +220,7 @@ namespace MessagePack
                                 options.Security.DepthStep(ref reader);
                                 var formatterResolver = options.Resolver;
                                 var length = reader.ReadMapHeader();
-                                var __result = new global::TelbeRix.API.Dto.User.TypingChannelsDto();
+                                var ____result = new global::TelbeRix.API.Dto.User.TypingChannelsDto();
 
                                 for (int i = 0; i < length; i++)
                                 {
@@ -230,7 +230,7 @@ namespace MessagePack
                                         case 7:
                                             if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) == 28228283664589136UL)
                                             {
-                                                __result.PartyId = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                ____result.PartyId = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
                                                 continue;
                                             }
 
@@ -238,7 +238,7 @@ namespace MessagePack
                                         case 10:
                                             if (global::System.MemoryExtensions.SequenceEqual<byte>(stringKey, GetSpan_AllianceId().Slice(1)))
                                             {
-                                                __result.AllianceId = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                ____result.AllianceId = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
                                                 continue;
                                             }
 
@@ -249,7 +249,7 @@ namespace MessagePack
                                                 case 8101253639964029510UL:
                                                     if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) == 430729424481UL)
                                                     {
-                                                        __result.FreeCompanyId = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                        ____result.FreeCompanyId = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
                                                         continue;
                                                     }
 
@@ -257,7 +257,7 @@ namespace MessagePack
                                                 case 8241957249852863043UL:
                                                     if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) == 495603775860UL)
                                                     {
-                                                        __result.CrossPartyIds = formatterResolver.GetFormatterWithVerify<string[]>().Deserialize(ref reader, options);
+                                                        ____result.CrossPartyIds = formatterResolver.GetFormatterWithVerify<string[]>().Deserialize(ref reader, options);
                                                         continue;
                                                     }
 
@@ -268,7 +268,7 @@ namespace MessagePack
                                         case 14:
                                             if (global::System.MemoryExtensions.SequenceEqual<byte>(stringKey, GetSpan_CustomGroupIds().Slice(1)))
                                             {
-                                                __result.CustomGroupIds = formatterResolver.GetFormatterWithVerify<string[]>().Deserialize(ref reader, options);
+                                                ____result.CustomGroupIds = formatterResolver.GetFormatterWithVerify<string[]>().Deserialize(ref reader, options);
                                                 continue;
                                             }
 
@@ -276,7 +276,7 @@ namespace MessagePack
                                         case 16:
                                             if (global::System.MemoryExtensions.SequenceEqual<byte>(stringKey, GetSpan_ProximityEnabled().Slice(1)))
                                             {
-                                                __result.ProximityEnabled = reader.ReadBoolean();
+                                                ____result.ProximityEnabled = reader.ReadBoolean();
                                                 continue;
                                             }
 
@@ -287,7 +287,7 @@ namespace MessagePack
                                 }
 
                                 reader.Depth--;
-                                return __result;
+                                return ____result;
                             }
                         }
 
@@ -406,7 +406,7 @@ namespace MessagePack
                                 options.Security.DepthStep(ref reader);
                                 var formatterResolver = options.Resolver;
                                 var length = reader.ReadMapHeader();
-                                var __result = new global::TelbeRix.API.Dto.User.TypingStateExDto();
+                                var ____result = new global::TelbeRix.API.Dto.User.TypingStateExDto();
 
                                 for (int i = 0; i < length; i++)
                                 {
@@ -416,7 +416,7 @@ namespace MessagePack
                                         case 8:
                                             if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) == 7453010365137580873UL)
                                             {
-                                                __result.IsTyping = reader.ReadBoolean();
+                                                ____result.IsTyping = reader.ReadBoolean();
                                                 continue;
                                             }
 
@@ -424,7 +424,7 @@ namespace MessagePack
                                         case 5:
                                             if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) == 435678045011UL)
                                             {
-                                                __result.Scope = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Data.Enum.TypingScope>().Deserialize(ref reader, options);
+                                                ____result.Scope = formatterResolver.GetFormatterWithVerify<global::TelbeRix.API.Data.Enum.TypingScope>().Deserialize(ref reader, options);
                                                 continue;
                                             }
 
@@ -435,7 +435,7 @@ namespace MessagePack
                                                 case 7590100725878907220UL:
                                                     if (stringKey[0] == (byte)100)
                                                     {
-                                                        __result.TargetUid = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                        ____result.TargetUid = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
                                                         continue;
                                                     }
 
@@ -443,7 +443,7 @@ namespace MessagePack
                                                 case 5290715187226175555UL:
                                                     if (stringKey[0] == (byte)100)
                                                     {
-                                                        __result.ChannelId = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                        ____result.ChannelId = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
                                                         continue;
                                                     }
 
@@ -457,7 +457,7 @@ namespace MessagePack
                                 }
 
                                 reader.Depth--;
-                                return __result;
+                                return ____result;
                             }
                         }
 
