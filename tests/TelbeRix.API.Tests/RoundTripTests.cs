@@ -20,8 +20,8 @@ using static TelbeRix.API.Tests.Wire;
 
 namespace TelbeRix.API.Tests;
 
-/// <summary>One test a job: each family of types goes through its own formatters and comes back equal.</summary>
-public class JobTests
+/// <summary>Each family of types goes through its own formatters and comes back equal.</summary>
+public class RoundTripTests
 {
     static UserData User(string uid = "U1") => new(uid, uid + "-alias");
     static GroupData Group(string gid = "G1") => new(gid, gid + "-alias");
